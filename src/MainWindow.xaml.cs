@@ -84,24 +84,24 @@ namespace WpfTry3
 
 
 
-        private void TextBlock_MouseDown(object sender, MouseButtonEventArgs e)
+        private void TitleBar_MouseDown(object sender, MouseButtonEventArgs e)
         {
             if (e.ChangedButton == MouseButton.Left)
                 this.DragMove();
         }
 
-        private void TextBlock_MouseDown_1(object sender, MouseButtonEventArgs e)
+        private void closeBlock_MouseDown(object sender, MouseButtonEventArgs e)
         {
             this.Close();
         }
 
-        private void TextBlock_MouseDown_2(object sender, MouseButtonEventArgs e)
+        private void minimizeBlock_MouseDown(object sender, MouseButtonEventArgs e)
         {
             // mark minimize software behaviour
             this.WindowState = WindowState.Minimized;
         }
 
-        private void TextBlock_MouseEnter(object sender, MouseEventArgs e)
+        private void minimizeBlock_MouseEnter(object sender, MouseEventArgs e)
         {
             minimizeBlock.Background = new SolidColorBrush(Colors.White);
             minimizeBlock.Foreground = new SolidColorBrush(Colors.Black);
