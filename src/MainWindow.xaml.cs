@@ -68,7 +68,7 @@ namespace WpfTry3
             else if (htodoIndexCounter == 6)
             {
                 TodoDisplay6.Text = inTextBox;
-            };
+            }
 
 
             htodoIndexCounter++;
@@ -97,7 +97,6 @@ namespace WpfTry3
 
         private void minimizeBlock_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            // mark minimize software behaviour
             this.WindowState = WindowState.Minimized;
         }
 
